@@ -1,0 +1,106 @@
+#pragma warning disable 1591
+
+namespace NorvoRa
+{
+
+    [System.Runtime.InteropServices.ClassInterface  (System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibType  (System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public  sealed class __xnErrors_SinkHelper : NorvoRa.__xnErrors
+    {
+        public NorvoRa.__xnErrors_OnErrorEventHandler m_OnErrorDelegate;
+        public int m_dwCookie;
+        public void OnError(int  ErrNumber, string  ErrDescription, string  ErrSource, string  ErrHelpFile, int  ErrHelpContext, int  LastDllError)
+        {
+            if (m_OnErrorDelegate != null)
+                m_OnErrorDelegate(ErrNumber, ErrDescription, ErrSource, ErrHelpFile, ErrHelpContext, LastDllError);
+            else
+                return;
+        }
+
+        internal __xnErrors_SinkHelper()
+        {
+            m_dwCookie = 0;
+            m_OnErrorDelegate = null;
+        }
+
+    } // End of class __xnErrors_SinkHelper 
+
+    internal  sealed partial class __xnErrors_EventProvider : NorvoRa.__xnErrors_Event, System.IDisposable
+    {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
+            System.Guid tmpIID;
+            tmpIID = new System.Guid(new byte[] {
+                0x58, 0x17, 0x5C, 0x25, 0x2C, 0x5A, 0x66, 0x4A, 
+                0xA8, 0xEC, 0x02, 0xD0, 0xB9, 0xD6, 0xF8, 0x0A
+            });
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmpConnectionPoint;
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+            return;
+        }
+
+        public void add_OnError(NorvoRa.__xnErrors_OnErrorEventHandler  handler)
+        {
+            System.Threading .Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint == null) 
+                    Init();
+                NorvoRa.__xnErrors_SinkHelper tmpSink = new NorvoRa.__xnErrors_SinkHelper();
+                int tmpCookie = 0;
+                m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
+                tmpSink.m_dwCookie = tmpCookie;
+                tmpSink.m_OnErrorDelegate = handler;
+                m_aEventSinkHelpers.Add(tmpSink);
+            }
+            finally {
+                System.Threading .Monitor.Exit(this);
+            }
+        } // End of event add_OnError
+
+        public void remove_OnError(NorvoRa.__xnErrors_OnErrorEventHandler  handler)
+        {
+            System.Threading .Monitor.Enter(this);
+            try {
+                if (m_aEventSinkHelpers != null) {
+                    int tmpCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < tmpCount; i++) {
+                        NorvoRa.__xnErrors_SinkHelper tmpSink = (NorvoRa.__xnErrors_SinkHelper) m_aEventSinkHelpers[i];
+                        if    ((tmpSink.m_OnErrorDelegate != null) && (tmpSink.m_OnErrorDelegate.Equals(handler) == true)) {
+                            m_aEventSinkHelpers.RemoveAt(i);
+                            m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+                            if (tmpCount == 1) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+            finally {
+                System.Threading .Monitor.Exit(this);
+            }
+        } // End of event remove_OnError
+
+        public __xnErrors_EventProvider(object  punk)
+        {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) punk;
+        }
+
+        public void Dispose()
+        {
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+
+    } // End of class __xnErrors_EventProvider 
+
+} // End of namespace NorvoRa
+
+#pragma warning restore 1591
