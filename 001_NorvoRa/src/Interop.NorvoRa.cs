@@ -88,9 +88,34 @@ namespace NorvoRa
             }
         } // End of event remove_OnError
 
+        event NorvoRa.__xnErrors_OnErrorEventHandler NorvoRa.__xnErrors_Event.OnError {
+            add { add_OnError(value); }
+            remove { remove_OnError(value); }
+        }
+
         public __xnErrors_EventProvider(object  punk)
         {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) punk;
+        }
+
+        public void Finalize()
+        {
+            System.Threading .Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint != null) {
+                    int tmpCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < tmpCount; i++) {
+                        NorvoRa.__xnErrors_SinkHelper tmpSink = (NorvoRa.__xnErrors_SinkHelper) m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading .Monitor.Exit(this);
+            }
         }
 
         public void Dispose()

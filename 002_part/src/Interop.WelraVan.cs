@@ -54,6 +54,23 @@ namespace WelraVan
 	public delegate void __xnDialogs_TypeChangeEventHandler([In]int hDlg);
 	[ComVisible(false)]
 	public delegate void __xnDialogs_DialogCloseEventHandler();
+	[ComEventInterface(typeof(__xnDialogs), typeof(__xnDialogs_EventProvider))]
+	public interface __xnDialogs_Event
+	{
+		event __xnDialogs_WMCommandEventHandler WMCommand;
+
+		event __xnDialogs_InitDialogEventHandler InitDialog;
+
+		event __xnDialogs_FileChangeEventHandler FileChange;
+
+		event __xnDialogs_FolderChangeEventHandler FolderChange;
+
+		event __xnDialogs_DialogOKEventHandler DialogOK;
+
+		event __xnDialogs_TypeChangeEventHandler TypeChange;
+
+		event __xnDialogs_DialogCloseEventHandler DialogClose;
+	}
 	[ClassInterface(ClassInterfaceType.None)]
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed class __xnDialogs_SinkHelper : __xnDialogs
@@ -611,6 +628,37 @@ namespace WelraVan
 			}
 		}
 
+		public void Finalize()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
+					{
+						do
+						{
+							__xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							index++;
+						}
+						while (index < count);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
 		public __xnDialogs_EventProvider(object eventSource)
 		{
 			m_ConnectionPointContainer = (IConnectionPointContainer)eventSource;
@@ -741,6 +789,37 @@ namespace WelraVan
 			}
 		}
 
+		public void Finalize()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
+					{
+						do
+						{
+							__xnTimer_SinkHelper sinkHelper = (__xnTimer_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							index++;
+						}
+						while (index < count);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
 		public __xnTimer_EventProvider(object eventSource)
 		{
 			m_ConnectionPointContainer = (IConnectionPointContainer)eventSource;
@@ -765,6 +844,11 @@ namespace WelraVan
 	}
 	[ComVisible(false)]
 	public delegate void __xnTimer_OnTimerEventHandler();
+	[ComEventInterface(typeof(__xnTimer), typeof(__xnTimer_EventProvider))]
+	public interface __xnTimer_Event
+	{
+		event __xnTimer_OnTimerEventHandler OnTimer;
+	}
 
 	[Guid("92E6E721-3AB8-499C-8484-165422D3EB56")]
 	public enum EncodeFolding

@@ -20,6 +20,13 @@ namespace NorvoRa
     [ComVisible(false)]
     public delegate void __xnErrors_OnErrorEventHandler([In] int ErrNumber, [In, MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ErrDescription, [In, MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ErrSource, [In, MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ErrHelpFile, [In] int ErrHelpContext, [In] int LastDllError);
 
+    [ComEventInterface(typeof(NorvoRa.__xnErrors), typeof(NorvoRa.__xnErrors_EventProvider))]
+    [ComVisible(false)]
+    public interface __xnErrors_Event
+    {
+        event NorvoRa.__xnErrors_OnErrorEventHandler OnError;
+    }
+
     [ComImport()]
     [TypeLibType  (System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("E7D8597A-2476-4F72-930D-6F62368F547E")]
@@ -234,6 +241,13 @@ namespace NorvoRa
         void Finalize();
     }
 
+    [ComImport()]
+    [GuidAttribute("E7D8597A-2476-4F72-930D-6F62368F547E")]
+    [CoClass(typeof(NorvoRa.xnErrorsClass))]
+    public interface xnErrors : NorvoRa._xnErrors, NorvoRa.__xnErrors_Event
+    {
+    }
+
     [ComImport]
     [ClassInterface  (ClassInterfaceType.None)]
     [TypeLibType  (System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -257,6 +271,8 @@ namespace NorvoRa
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6003001c)]
         public virtual extern void Finalize();
+
+        public virtual extern event NorvoRa.__xnErrors_OnErrorEventHandler OnError;
     }
 }
 
