@@ -13,8 +13,6 @@ namespace NorvoRa
         {
             if (m_OnErrorDelegate != null)
                 m_OnErrorDelegate(ErrNumber, ErrDescription, ErrSource, ErrHelpFile, ErrHelpContext, LastDllError);
-            else
-                return;
         }
 
         internal __xnErrors_SinkHelper()
@@ -39,9 +37,8 @@ namespace NorvoRa
                 0xA8, 0xEC, 0x02, 0xD0, 0xB9, 0xD6, 0xF8, 0x0A
             });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmpConnectionPoint;
+            m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
-            return;
         }
 
         public void add_OnError(NorvoRa.__xnErrors_OnErrorEventHandler  handler)
@@ -70,7 +67,7 @@ namespace NorvoRa
                     int tmpCount = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < tmpCount; i++) {
                         NorvoRa.__xnErrors_SinkHelper tmpSink = (NorvoRa.__xnErrors_SinkHelper) m_aEventSinkHelpers[i];
-                        if    ((tmpSink.m_OnErrorDelegate != null) && (tmpSink.m_OnErrorDelegate.Equals(handler) == true)) {
+                        if    ((tmpSink.m_OnErrorDelegate != null) && tmpSink.m_OnErrorDelegate.Equals(handler)) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
                             if (tmpCount == 1) {
