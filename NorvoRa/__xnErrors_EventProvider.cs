@@ -32,10 +32,7 @@ namespace NorvoRa
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
             System.Guid tmpIID;
-            tmpIID = new System.Guid(new byte[] {
-                0x58, 0x17, 0x5C, 0x25, 0x2C, 0x5A, 0x66, 0x4A, 
-                0xA8, 0xEC, 0x02, 0xD0, 0xB9, 0xD6, 0xF8, 0x0A
-            });
+            tmpIID = typeof(NorvoRa.__xnErrors).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
             m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -170,25 +170,7 @@ namespace WelraVan
 		private void Init()
 		{
 			IConnectionPoint connectionPoint = null;
-			Guid interfaceId = new Guid(new byte[]
-			{
-				48,
-				135,
-				39,
-				200,
-				138,
-				200,
-				123,
-				79,
-				136,
-				3,
-				157,
-				241,
-				244,
-				85,
-				123,
-				222
-			});
+			Guid interfaceId = typeof(__xnDialogs).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref interfaceId, out connectionPoint);
 			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
@@ -703,25 +685,7 @@ namespace WelraVan
 		private void Init()
 		{
 			IConnectionPoint connectionPoint = null;
-			Guid interfaceId = new Guid(new byte[]
-			{
-				254,
-				241,
-				243,
-				238,
-				185,
-				201,
-				64,
-				77,
-				136,
-				10,
-				52,
-				25,
-				224,
-				84,
-				124,
-				31
-			});
+			Guid interfaceId = typeof(__xnTimer).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref interfaceId, out connectionPoint);
 			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
