@@ -42,7 +42,7 @@ namespace NorvoRa
         NorvoRa.eErrorsManagement Monitoring([In, MarshalAs(UnmanagedType.Interface)] VBA.ErrObject objError, [In, MarshalAs(UnmanagedType.IDispatch)] object objApp, [In, MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sModuleName, [In, MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sFunctionName, [In] bool bCustom = false);
 
         [MethodImplAttribute  (MethodImplOptions.InternalCall)]
-        [DispId(1610809362)]
+        [DispId(0x60030012)]
         void ClearError();
 
         [MethodImplAttribute  (MethodImplOptions.InternalCall)]
@@ -237,7 +237,7 @@ namespace NorvoRa
         }
 
         [MethodImplAttribute  (MethodImplOptions.InternalCall)]
-        [DispId(0x6003001c)]
+        [DispId(1610809372)]
         void Finalize();
     }
 
@@ -265,7 +265,7 @@ namespace NorvoRa
         public virtual extern NorvoRa.eErrorsManagement Monitoring([In, MarshalAs(UnmanagedType.Interface)] VBA.ErrObject objError, [In, MarshalAs(UnmanagedType.IDispatch)] object objApp, [In, MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sModuleName, [In, MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sFunctionName, [In] bool bCustom = false);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(1610809362)]
+        [DispId(0x60030012)]
         public virtual extern void ClearError();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
