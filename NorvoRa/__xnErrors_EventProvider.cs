@@ -23,7 +23,7 @@ namespace NorvoRa
 
     } // End of class __xnErrors_SinkHelper 
 
-    internal  sealed partial class __xnErrors_EventProvider : NorvoRa.__xnErrors_Event, System.IDisposable
+    internal  sealed class __xnErrors_EventProvider : NorvoRa.__xnErrors_Event, System.IDisposable
     {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private System.Collections.ArrayList m_aEventSinkHelpers;

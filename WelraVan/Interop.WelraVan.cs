@@ -159,7 +159,7 @@ namespace WelraVan
 			m_DialogCloseDelegate = null;
 		}
 	}
-	internal sealed partial class __xnDialogs_EventProvider : __xnDialogs_Event, IDisposable
+	internal sealed class __xnDialogs_EventProvider : __xnDialogs_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
 
@@ -674,7 +674,7 @@ namespace WelraVan
 			m_OnTimerDelegate = null;
 		}
 	}
-	internal sealed partial class __xnTimer_EventProvider : __xnTimer_Event, IDisposable
+	internal sealed class __xnTimer_EventProvider : __xnTimer_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
 
